@@ -24,7 +24,7 @@ namespace ProjektFinal
         private bool fertig = true;
         private string antwort;
 
-        Bitmap bmp = new Bitmap ("Bilder\\Leicht.bmp");
+        Bitmap bmp = new Bitmap ("Bilder/Leicht.bmp");
 
         public Editor()
         {
