@@ -65,6 +65,23 @@ namespace ProjektFinal.Tests
         }
 
         [Fact]
+        public void SchwerZehnPunkteUndDasLandWirdSchwarz()
+        {
+            using (var platz = new Spielplatz())
+            {
+                Geo spiel = Starten("Schwer");
+                Assert.Equal(new Size(799, 650), Feld<Panel>(spiel, "pnlKarte").BackgroundImage.Size);
+                Point p = InDerRegion(platz, spiel, "Schwer");
+
+                Antworten(spiel, p.X, p.Y);
+
+                Assert.Equal("Erreichte Punkte: 10", Text(spiel, "lblBewertung"));
+                Bitmap gezeigt = (Bitmap)Feld<Panel>(spiel, "pnlKarte").BackgroundImage;
+                Assert.Equal(Color.Black.ToArgb(), gezeigt.GetPixel(p.X, p.Y).ToArgb());
+            }
+        }
+
+        [Fact]
         public void MittelFalschesBundeslandGibtMBoxUndNull()
         {
             using (var platz = new Spielplatz())
