@@ -30,6 +30,9 @@ namespace ProjektFinal.Tests
             using (var platz = new Spielplatz())
             {
                 Editor editor = Oeffnen<Editor>("btnEditor");
+                // The buttons stand on the map panel and must not lie beyond the size mLayout gives it.
+                foreach (string knopf in new[] { "btnFrageBestätigen", "btnÄndern", "btnFrageBest", "btnTest", "btnNeueFrage", "btnExit" })
+                    Assert.True(Feld<Panel>(editor, "pnlKarte").ClientRectangle.IntersectsWith(Feld<Button>(editor, knopf).Bounds), knopf);
 
                 FrageEingeben(editor, "Wo liegt Köln?");
                 Assert.Equal("Wo liegt Köln?", platz.Lesen("Fragen/Mittel/17.txt"));
