@@ -16,7 +16,7 @@ namespace ProjektFinal.Tests
         {
             string frage = Text(spiel, "lblFrage");
             string datei = Directory.GetFiles(Path.Combine(platz.Ordner, "Fragen", stufe))
-                .Single(d => File.ReadAllText(d).TrimEnd('\n') == frage);
+                .Single(d => platz.Lesen(d) == frage);
             return platz.Lesen("Antworten/" + stufe + "/" + Path.GetFileName(datei));
         }
 
@@ -24,10 +24,11 @@ namespace ProjektFinal.Tests
         static Point InDerRegion(Spielplatz platz, Geo spiel, string stufe)
         {
             int[] rgb = Antwort(platz, spiel, stufe).Split('$').Select(int.Parse).ToArray();
+            int farbe = Color.FromArgb(rgb[0], rgb[1], rgb[2]).ToArgb();
             Bitmap karte = new Bitmap("Bilder/" + stufe + ".bmp");
             for (int y = 1; y < karte.Height; y++)
                 for (int x = 1; x < karte.Width; x++)
-                    if (karte.GetPixel(x, y).ToArgb() == Color.FromArgb(rgb[0], rgb[1], rgb[2]).ToArgb())
+                    if (karte.GetPixel(x, y).ToArgb() == farbe)
                         return new Point(x, y);
             throw new Exception("Farbe fehlt auf der Karte");
         }
