@@ -55,6 +55,10 @@ namespace ProjektFinal
 
         private void mLayout()
         {
+            // Die Bilder der vorigen Frage werden freigegeben, sobald neue sie ersetzen
+            bmp?.Dispose();
+            Image altesBild = pnlKarte.BackgroundImage;
+
             if (Schwierigkeit != "Schwer")
             {
                 // Every level except Schwer, Mittel included, scores colours against Leicht.bmp,
@@ -119,6 +123,7 @@ namespace ProjektFinal
             }
 
             
+            altesBild?.Dispose();
         }
 
         //Wenn auf das Bild geklickt wird, werden die Koordinaten abgespeichert, um Sie später zu vergleichen
@@ -175,6 +180,7 @@ namespace ProjektFinal
             //aktuelle Frage wird in das Label geschrieben (wird an erster stelle angezeigt)
             StreamReader datei = new StreamReader("Fragen/" + Schwierigkeit + "/" + Convert.ToString(Fragen[0]) + ".txt", Encoding.Default);
             lblFrage.Text = datei.ReadLine();
+            datei.Close();
 
         }
 
@@ -190,6 +196,7 @@ namespace ProjektFinal
                 try
                 {
                     StreamReader datei = new StreamReader("Fragen/" + Schwierigkeit + "/" + Convert.ToString(Anzahl) + ".txt", Encoding.Default);
+                    datei.Close();
                 }
                 catch
                 {
@@ -220,6 +227,7 @@ namespace ProjektFinal
             //Das nächste Textdokument (nächste Frage) wird im Label angezeigt
             StreamReader datei = new StreamReader("Fragen/"+Schwierigkeit+"/" + Convert.ToString(Fragen[WelcheFrage]) + ".txt", Encoding.Default);
             lblFrage.Text = datei.ReadLine();
+            datei.Close();
         }
 
         //Naechste Frage wird gestartet
@@ -252,6 +260,7 @@ namespace ProjektFinal
         {
             StreamReader datei = new StreamReader("Antworten/"+Schwierigkeit+"/" + Convert.ToString(Fragen[aktuelleFrage]) + ".txt", Encoding.Default);
             string text = datei.ReadLine();
+            datei.Close();
 
             int j = 0;
 
@@ -396,6 +405,7 @@ namespace ProjektFinal
                 // after scoring.
                 StreamReader datei = new StreamReader("Antworten/Mittel/" + Convert.ToString(Fragen[aktuelleFrage]) + ".txt", Encoding.Default);
                 text = datei.ReadLine();
+                datei.Close();
                 int j = 0;
 
 
@@ -436,6 +446,7 @@ namespace ProjektFinal
             {
                 StreamReader datei = new StreamReader("Antworten/" + Schwierigkeit + "/" + Convert.ToString(Fragen[aktuelleFrage]) + ".txt", Encoding.Default);
                  text = datei.ReadLine();
+                datei.Close();
 
                 for (int i = 0; i < text.Length; i++)
                 {
@@ -537,7 +548,9 @@ namespace ProjektFinal
                 }
             }
 
+            Image altesBild = pnlKarte.BackgroundImage;
             pnlKarte.BackgroundImage = bmpAntwort;
+            altesBild.Dispose();
         }
     }
 }
