@@ -63,7 +63,7 @@ namespace ProjektFinal
             {
                 // Every level except Schwer, Mittel included, scores colours against Leicht.bmp,
                 // so the Mittel background must line up with it.
-                bmp = new Bitmap(("Bilder/Leicht.bmp"));
+                bmp = new Bitmap("Bilder/Leicht.bmp");
 
                 this.ClientSize = new System.Drawing.Size(584, 662);
                 this.StartPosition = FormStartPosition.CenterScreen;
@@ -98,7 +98,7 @@ namespace ProjektFinal
             }
             else
             {
-                bmp = new Bitmap(("Bilder/Schwer.bmp"));
+                bmp = new Bitmap("Bilder/Schwer.bmp");
 
                 this.ClientSize = new System.Drawing.Size(800, 700);
                 this.StartPosition = FormStartPosition.CenterScreen;
@@ -380,8 +380,6 @@ namespace ProjektFinal
         {
             FarbeRichtig=false;
             lblBewertung.Text = "";
-            lblBewertung.Text = "";
-            lblBewertung.Text = "";
             BlauA = "";
             GruenA = "";
             RotA = "";
@@ -526,12 +524,12 @@ namespace ProjektFinal
             {
                 // A fresh copy is painted so that bmp, which scores later clicks, keeps its
                 // original colours. Only Leicht and Schwer reach this method.
-                bmpAntwort = new Bitmap(("Bilder/Leicht.bmp"));
+                bmpAntwort = new Bitmap("Bilder/Leicht.bmp");
             }
             
             if(Schwierigkeit == "Schwer")
             {
-                bmpAntwort = new Bitmap(("Bilder/Schwer.bmp"));
+                bmpAntwort = new Bitmap("Bilder/Schwer.bmp");
             }
 
             // Loops start at 1, so column 0 and row 0 are never painted.
