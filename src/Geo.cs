@@ -160,20 +160,20 @@ namespace ProjektFinal
                 Fragen[i] = i + 1;
             }
 
-            int a1;
-            int b1;
-            int c1;
+            int stelle1;
+            int stelle2;
+            int zwischenwert;
 
             // Swapping only exchanges entries, so every number from 1 to AnzahlFragen still
-            // appears exactly once; when a1 equals b1 that round changes nothing.
-            for (int i1 = 0; i1 < 1000; i1++) //zufällige Fragereihenfolge: zwei Stellen werden gewählt und ihre Werte getauscht
+            // appears exactly once; when stelle1 equals stelle2 that round changes nothing.
+            for (int i = 0; i < 1000; i++) //zufällige Fragereihenfolge: zwei Stellen werden gewählt und ihre Werte getauscht
             {
-                a1 = rnd.Next(AnzahlFragen);
-                b1 = rnd.Next(AnzahlFragen);
+                stelle1 = rnd.Next(AnzahlFragen);
+                stelle2 = rnd.Next(AnzahlFragen);
 
-                c1 = Fragen[a1];
-                Fragen[a1] = Fragen[b1];
-                Fragen[b1] = c1;
+                zwischenwert = Fragen[stelle1];
+                Fragen[stelle1] = Fragen[stelle2];
+                Fragen[stelle2] = zwischenwert;
             }
             
            
