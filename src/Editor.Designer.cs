@@ -27,7 +27,7 @@ namespace ProjektFinal
             this.btnFrageBestätigen = new System.Windows.Forms.Button();
             this.txtFrage = new System.Windows.Forms.TextBox();
             this.lblFrage = new System.Windows.Forms.Label();
-            this.btnTest = new System.Windows.Forms.Button();
+            this.btnAntwortBestätigen = new System.Windows.Forms.Button();
             this.pnlKarte.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbRichtigeAntwort)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbAntwort)).BeginInit();
@@ -46,7 +46,7 @@ namespace ProjektFinal
             this.pnlKarte.Controls.Add(this.btnFrageBestätigen);
             this.pnlKarte.Controls.Add(this.txtFrage);
             this.pnlKarte.Controls.Add(this.lblFrage);
-            this.pnlKarte.Controls.Add(this.btnTest);
+            this.pnlKarte.Controls.Add(this.btnAntwortBestätigen);
             this.pnlKarte.Location = new System.Drawing.Point(1, 0);
             this.pnlKarte.Name = "pnlKarte";
             this.pnlKarte.Size = new System.Drawing.Size(588, 672);
@@ -169,17 +169,17 @@ namespace ProjektFinal
             this.lblFrage.TabIndex = 1;
             this.lblFrage.Text = "Bitte geben Sie eine Frage ein!";
             // 
-            // btnTest
+            // btnAntwortBestätigen
             // 
-            this.btnTest.BackColor = System.Drawing.Color.Lime;
-            this.btnTest.Location = new System.Drawing.Point(506, 79);
-            this.btnTest.Name = "btnTest";
-            this.btnTest.Size = new System.Drawing.Size(76, 45);
-            this.btnTest.TabIndex = 0;
-            this.btnTest.Text = "Antwort bestätigen";
-            this.btnTest.UseVisualStyleBackColor = false;
-            this.btnTest.Visible = false;
-            this.btnTest.Click += new System.EventHandler(this.btnTest_Click);
+            this.btnAntwortBestätigen.BackColor = System.Drawing.Color.Lime;
+            this.btnAntwortBestätigen.Location = new System.Drawing.Point(506, 79);
+            this.btnAntwortBestätigen.Name = "btnAntwortBestätigen";
+            this.btnAntwortBestätigen.Size = new System.Drawing.Size(76, 45);
+            this.btnAntwortBestätigen.TabIndex = 0;
+            this.btnAntwortBestätigen.Text = "Antwort bestätigen";
+            this.btnAntwortBestätigen.UseVisualStyleBackColor = false;
+            this.btnAntwortBestätigen.Visible = false;
+            this.btnAntwortBestätigen.Click += new System.EventHandler(this.btnAntwortBestätigen_Click);
             // 
             // Editor
             // 
@@ -200,7 +200,7 @@ namespace ProjektFinal
         }
 
         private System.Windows.Forms.Panel pnlKarte;
-        private System.Windows.Forms.Button btnTest;
+        private System.Windows.Forms.Button btnAntwortBestätigen;
         private System.Windows.Forms.TextBox txtFrage;
         private System.Windows.Forms.Label lblFrage;
         private System.Windows.Forms.Button btnFrageBestätigen;

@@ -70,15 +70,13 @@ namespace ProjektFinal
             fertig = false;
         }
 
-        private void btnTest_Click(object sender, EventArgs e)
+        private void btnAntwortBestätigen_Click(object sender, EventArgs e)
         {
-            Color testFarbe = new Color();
-
-                testFarbe = bmp.GetPixel(x, y);
+            Color antwortFarbe = bmp.GetPixel(x, y);
 
             // Answer format is x$y&R$G$B, e.g. a click at 120,45 on a pixel with colour 0,128,255
             // gives 120$45&0$128$255.
-            antwort = Convert.ToString(x) + "$" + Convert.ToString(y) + "&" + (testFarbe.R) + "$" + (testFarbe.G) + "$" + (testFarbe.B);
+            antwort = Convert.ToString(x) + "$" + Convert.ToString(y) + "&" + antwortFarbe.R + "$" + antwortFarbe.G + "$" + antwortFarbe.B;
             
             antwortSpeichern();
 
@@ -86,7 +84,7 @@ namespace ProjektFinal
             box = new MBox("Ihre Antwort wurde erfolgreich gespeichert", "");
             box.ShowDialog();
 
-            btnTest.Visible = false;
+            btnAntwortBestätigen.Visible = false;
             btnNeueFrage.Visible = true;
             aktive = false;
         }
@@ -101,7 +99,7 @@ namespace ProjektFinal
                 // The marker is placed 4 px left of and 32 px above the click point.
                 pbAntwort.Location = new Point(x - 4, y - 32);
                 pbAntwort.Visible = true;
-                btnTest.Visible = true;
+                btnAntwortBestätigen.Visible = true;
             } 
             
         }
@@ -218,7 +216,7 @@ namespace ProjektFinal
             System.IO.File.Delete("Fragen/Mittel/" + Convert.ToString(anzahldatein - 2) + ".txt");
 
             fertig = true;
-            btnTest.Visible = false;
+            btnAntwortBestätigen.Visible = false;
             lblFrage1.Visible = false;
             txtFrage.Visible = true;
         }

@@ -31,14 +31,14 @@ namespace ProjektFinal.Tests
             {
                 Editor editor = Oeffnen<Editor>("btnEditor");
                 // The buttons stand on the map panel and must not lie beyond the size mLayout gives it.
-                foreach (string knopf in new[] { "btnFrageBestätigen", "btnÄndern", "btnFrageBest", "btnTest", "btnNeueFrage", "btnExit" })
+                foreach (string knopf in new[] { "btnFrageBestätigen", "btnÄndern", "btnFrageBest", "btnAntwortBestätigen", "btnNeueFrage", "btnExit" })
                     Assert.True(Feld<Panel>(editor, "pnlKarte").ClientRectangle.IntersectsWith(Feld<Button>(editor, knopf).Bounds), knopf);
 
                 FrageEingeben(editor, "Wo liegt Köln?");
                 Assert.Equal("Wo liegt Köln?", platz.Lesen("Fragen/Mittel/17.txt"));
                 var boxen = MitMBox(() => Klick(editor, "btnFrageBest"));
                 KarteKlicken(editor, 117, 372);
-                boxen.AddRange(MitMBox(() => Klick(editor, "btnTest")));
+                boxen.AddRange(MitMBox(() => Klick(editor, "btnAntwortBestätigen")));
 
                 Assert.Equal("117$372&240$200$220", platz.Lesen("Antworten/Mittel/17.txt"));
                 Assert.Equal(new[] { "Ihre Frage wurde erfolgreich gespeichert.|Bitte Klicken Sie auf die richtige Antwort!",
