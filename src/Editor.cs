@@ -42,7 +42,7 @@ namespace ProjektFinal
 
         public void antwortSpeichern()
         {
-            int AnzahlAlleDateien = AnzahlDateienAuslesen2();
+            int AnzahlAlleDateien = AnzahlAntwortenAuslesen();
 
             // The probe returns the answer count plus two, so minus one is the next free number:
             // with three answers it returns 5 and 4.txt is written.
@@ -145,7 +145,7 @@ namespace ProjektFinal
 
         }
 
-        private int AnzahlDateienAuslesen2()
+        private int AnzahlAntwortenAuslesen()
         {
             int ende = 0;
             int zaehler = 1;

@@ -63,7 +63,7 @@ namespace ProjektFinal
         /// <summary>
         /// Same probe over the answer folder, with the same plus-two result.
         /// </summary>
-        private int AnzahlDateienAuslesen2()
+        private int AnzahlAntwortenAuslesen()
         {
             int ende = 0;
             int zaehler = 1;
