@@ -16,8 +16,8 @@ namespace ProjektFinal
         private void InitializeComponent()
         {
             this.lbFragen = new System.Windows.Forms.ListBox();
-            this.button1 = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
+            this.btnLoeschen = new System.Windows.Forms.Button();
+            this.lblAnweisung = new System.Windows.Forms.Label();
             this.btnExit = new System.Windows.Forms.Button();
             this.btnBestaetigen = new System.Windows.Forms.Button();
             this.lbAntworten = new System.Windows.Forms.ListBox();
@@ -33,27 +33,27 @@ namespace ProjektFinal
             this.lbFragen.Size = new System.Drawing.Size(322, 308);
             this.lbFragen.TabIndex = 0;
             // 
-            // button1
+            // btnLoeschen
             // 
-            this.button1.BackColor = System.Drawing.Color.Lime;
-            this.button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button1.Location = new System.Drawing.Point(355, 74);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(153, 76);
-            this.button1.TabIndex = 1;
-            this.button1.Text = "löschen!";
-            this.button1.UseVisualStyleBackColor = false;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnLoeschen.BackColor = System.Drawing.Color.Lime;
+            this.btnLoeschen.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnLoeschen.Location = new System.Drawing.Point(355, 74);
+            this.btnLoeschen.Name = "btnLoeschen";
+            this.btnLoeschen.Size = new System.Drawing.Size(153, 76);
+            this.btnLoeschen.TabIndex = 1;
+            this.btnLoeschen.Text = "löschen!";
+            this.btnLoeschen.UseVisualStyleBackColor = false;
+            this.btnLoeschen.Click += new System.EventHandler(this.btnLoeschen_Click);
             // 
-            // label1
+            // lblAnweisung
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(7, 24);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(488, 25);
-            this.label1.TabIndex = 2;
-            this.label1.Text = "Bitte wählen Sie die zu löschende Frage aus!";
+            this.lblAnweisung.AutoSize = true;
+            this.lblAnweisung.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblAnweisung.Location = new System.Drawing.Point(7, 24);
+            this.lblAnweisung.Name = "lblAnweisung";
+            this.lblAnweisung.Size = new System.Drawing.Size(488, 25);
+            this.lblAnweisung.TabIndex = 2;
+            this.lblAnweisung.Text = "Bitte wählen Sie die zu löschende Frage aus!";
             // 
             // btnExit
             // 
@@ -100,8 +100,8 @@ namespace ProjektFinal
             this.Controls.Add(this.lbAntworten);
             this.Controls.Add(this.btnBestaetigen);
             this.Controls.Add(this.btnExit);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.lblAnweisung);
+            this.Controls.Add(this.btnLoeschen);
             this.Controls.Add(this.lbFragen);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "Loeschen";
@@ -112,8 +112,8 @@ namespace ProjektFinal
         }
 
         private System.Windows.Forms.ListBox lbFragen;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Button btnLoeschen;
+        private System.Windows.Forms.Label lblAnweisung;
         private System.Windows.Forms.Button btnExit;
         private System.Windows.Forms.Button btnBestaetigen;
         private System.Windows.Forms.ListBox lbAntworten;

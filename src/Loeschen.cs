@@ -90,7 +90,7 @@ namespace ProjektFinal
 
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnLoeschen_Click(object sender, EventArgs e)
         {
             // The hidden answer list must take the index before the question item is removed,
             // since the removal clears the selection. Files stay untouched until the deletion is

@@ -84,7 +84,7 @@ namespace ProjektFinal.Tests
                 Assert.Equal(paare.Select(p => p.Split('|')[0]), liste.Items.Cast<string>());
 
                 liste.SelectedIndex = 2;
-                Klick(loeschen, "button1");
+                Klick(loeschen, "btnLoeschen");
                 Klick(loeschen, "btnBestaetigen");
 
                 Assert.Equal(15, liste.Items.Count);
